@@ -119,6 +119,7 @@ namespace DrateRen
             Settings SettingsMenu = new Settings();
 
             SettingsMenu.ShowDialog();
+            SettingsMenu.Dispose();
 
             ReorderBars();
 
